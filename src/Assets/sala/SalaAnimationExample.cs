@@ -4,6 +4,11 @@ using UnityEngine;
 [Serializable]
 public partial class SalaAnimationExample : MonoBehaviour
 {
+    public Texture[] faceTex;
+    private Transform mesh;
+    private float animCounter;
+    private int animState;
+
     public SalaAnimationExample()
     {
     }
