@@ -20,33 +20,32 @@ public partial class SalaAnimationExample : MonoBehaviour
 
     public void Update()
     {
-        SalaAnimationExample _this = this;
         animCounter += Time.deltaTime;
         if (animState == 0 && !(animCounter < 2f))
         {
             gameObject.GetComponent<Animation>().CrossFade("sala_Cheer_Start", 0.2f);
-            _this.setFace(3);
+            setFace(3);
             animState++;
             animCounter = 0;
         }
         if (animState == 1 && !(animCounter < 0.6f))
         {
             gameObject.GetComponent<Animation>().CrossFade("sala_Cheer_Loop", 0.15f);
-            _this.setFace(4);
+            setFace(4);
             animState++;
             animCounter = 0;
         }
         if (animState == 2 && !(animCounter < 2.6f))
         {
             gameObject.GetComponent<Animation>().CrossFade("sala_Cheer_End", 0.05f);
-            _this.setFace(3);
+            setFace(3);
             animState++;
             animCounter = 0;
         }
         if (animState == 3 && !(animCounter < 0.55f))
         {
             gameObject.GetComponent<Animation>().CrossFade("sala_Swim", 0.2f);
-            _this.setFace(0);
+            setFace(0);
             animState++;
             animCounter = 0;
         }
